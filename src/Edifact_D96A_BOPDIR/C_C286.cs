@@ -1,0 +1,104 @@
+namespace GarmeNia.Definitions.Edifact_D96A_BOPDIR
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C286 {
+        
+        private string d_1050_1Field;
+        
+        private EDIFACT_ID_1159 d_1159_2Field;
+
+        private bool d_1159_2FieldSpecified;
+        
+        private EDIFACT_ID_1131 d_1131_3Field;
+
+        private bool d_1131_3FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_4Field;
+
+        private bool d_3055_4FieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_1050_1 {
+            get {
+                return this.d_1050_1Field;
+            }
+            set {
+                this.d_1050_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1159 D_1159_2 {
+            get {
+                return this.d_1159_2Field;
+            }
+            set {
+                this.d_1159_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1159_2Specified {
+            get {
+                return this.d_1159_2FieldSpecified;
+            }
+            set {
+                this.d_1159_2FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_1131 D_1131_3 {
+            get {
+                return this.d_1131_3Field;
+            }
+            set {
+                this.d_1131_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_3Specified {
+            get {
+                return this.d_1131_3FieldSpecified;
+            }
+            set {
+                this.d_1131_3FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public EDIFACT_ID_3055 D_3055_4 {
+            get {
+                return this.d_3055_4Field;
+            }
+            set {
+                this.d_3055_4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_4Specified {
+            get {
+                return this.d_3055_4FieldSpecified;
+            }
+            set {
+                this.d_3055_4FieldSpecified = value;
+            }
+        }
+    }
+}

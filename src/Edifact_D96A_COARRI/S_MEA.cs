@@ -1,0 +1,90 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_COARRI
+{
+	[Serializable]
+	[GeneratedCode("Xsd2Code", "3.4.0.27299")]
+	[XmlRoot( Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	public class S_MEA 
+	{
+		
+		private EDIFACT_ID_6311 d_6311_1Field;
+		
+		private C_C502 c_C502Field;
+		
+		private C_C174 c_C174Field;
+		
+		private EDIFACT_ID_7383 d_7383_4Field;
+		
+		private bool d_7383_4FieldSpecified;
+		
+		[XmlElement(Order = 0)]
+		public EDIFACT_ID_6311 D_6311_1
+		{
+			get
+			{
+				return this.d_6311_1Field;
+			}
+			set
+			{
+				this.d_6311_1Field = value;
+			}
+		}
+		
+		[XmlElement(Order = 1)]
+		public C_C502 C_C502
+		{
+			get
+			{
+				return this.c_C502Field;
+			}
+			set
+			{
+				this.c_C502Field = value;
+			}
+		}
+		
+		[XmlElement(Order = 2)]
+		public C_C174 C_C174
+		{
+			get
+			{
+				return this.c_C174Field;
+			}
+			set
+			{
+				this.c_C174Field = value;
+			}
+		}
+		
+		[XmlElement(Order = 3)]
+		public EDIFACT_ID_7383 D_7383_4
+		{
+			get
+			{
+				return this.d_7383_4Field;
+			}
+			set
+			{
+				this.d_7383_4Field = value;
+			}
+		}
+		
+		[XmlIgnore]
+		public bool D_7383_4Specified
+		{
+			get
+			{
+				return this.d_7383_4FieldSpecified;
+			}
+			set
+			{
+				this.d_7383_4FieldSpecified = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Xml.XPath;
+
+namespace GarmeNia.Definitions.Edifact_D96A_CONDRA
+{
+    #pragma warning disable 1591
+
+    [GeneratedCode("Xsd2Code", "3.4.0.27299")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [XmlRoot("S_RFF_5", Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_RFF_5
+    {
+        #region S_RFF_5
+
+        private C_C506_5 c_C506_5Field;
+
+
+        [XmlElement(Order=0)]
+        public C_C506_5 C_C506_5
+        {
+            get { return this.c_C506_5Field; }
+            set { this.c_C506_5Field = value; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,161 @@
+namespace GarmeNia.Definitions.Edifact_D96A_CONPVA {
+    using System.Xml.Serialization;
+    using System;
+    using GarmeNia;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C243_5 {
+        
+        private string d_5279_1Field;
+        
+        private EDIFACT_ID_1131 d_1131_2Field;
+        
+        private bool d_1131_2FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_3Field;
+        
+        private bool d_3055_3FieldSpecified;
+        
+        private string d_5278_4Field;
+        
+        private EDIFACT_ID_5273 d_5273_5Field;
+        
+        private bool d_5273_5FieldSpecified;
+        
+        private EDIFACT_ID_1131 d_1131_6Field;
+        
+        private bool d_1131_6FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_7Field;
+        
+        private bool d_3055_7FieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_5279_1 {
+            get {
+                return this.d_5279_1Field;
+            }
+            set {
+                this.d_5279_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1131 D_1131_2 {
+            get {
+                return this.d_1131_2Field;
+            }
+            set {
+                this.d_1131_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified {
+            get {
+                return this.d_1131_2FieldSpecified;
+            }
+            set {
+                this.d_1131_2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_3055 D_3055_3 {
+            get {
+                return this.d_3055_3Field;
+            }
+            set {
+                this.d_3055_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified {
+            get {
+                return this.d_3055_3FieldSpecified;
+            }
+            set {
+                this.d_3055_3FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_5278_4 {
+            get {
+                return this.d_5278_4Field;
+            }
+            set {
+                this.d_5278_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public EDIFACT_ID_5273 D_5273_5 {
+            get {
+                return this.d_5273_5Field;
+            }
+            set {
+                this.d_5273_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_5273_5Specified {
+            get {
+                return this.d_5273_5FieldSpecified;
+            }
+            set {
+                this.d_5273_5FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public EDIFACT_ID_1131 D_1131_6 {
+            get {
+                return this.d_1131_6Field;
+            }
+            set {
+                this.d_1131_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_6Specified {
+            get {
+                return this.d_1131_6FieldSpecified;
+            }
+            set {
+                this.d_1131_6FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public EDIFACT_ID_3055 D_3055_7 {
+            get {
+                return this.d_3055_7Field;
+            }
+            set {
+                this.d_3055_7Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_7Specified {
+            get {
+                return this.d_3055_7FieldSpecified;
+            }
+            set {
+                this.d_3055_7FieldSpecified = value;
+            }
+        }
+
+        public C_C243_5() {
+        }
+    }
+}

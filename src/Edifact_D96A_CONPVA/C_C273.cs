@@ -1,0 +1,112 @@
+#pragma warning disable 1591
+
+namespace GarmeNia.Definitions.Edifact_D96A_CONPVA {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class C_C273
+    {
+        private string d_7009_1Field;
+        
+        private EDIFACT_ID_1131 d_1131_2Field;
+        
+        private bool d_1131_2FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_3Field;
+        
+        private bool d_3055_3FieldSpecified;
+        
+        private string d_7008_4Field;
+        
+        private string d_7008_5Field;
+        
+        private string d_3453_6Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_7009_1 {
+            get {
+                return this.d_7009_1Field;
+            }
+            set {
+                this.d_7009_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1131 D_1131_2 {
+            get {
+                return this.d_1131_2Field;
+            }
+            set {
+                this.d_1131_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified {
+            get {
+                return this.d_1131_2FieldSpecified;
+            }
+            set {
+                this.d_1131_2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_3055 D_3055_3 {
+            get {
+                return this.d_3055_3Field;
+            }
+            set {
+                this.d_3055_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified {
+            get {
+                return this.d_3055_3FieldSpecified;
+            }
+            set {
+                this.d_3055_3FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_7008_4 {
+            get {
+                return this.d_7008_4Field;
+            }
+            set {
+                this.d_7008_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string D_7008_5 {
+            get {
+                return this.d_7008_5Field;
+            }
+            set {
+                this.d_7008_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string D_3453_6 {
+            get {
+                return this.d_3453_6Field;
+            }
+            set {
+                this.d_3453_6Field = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+
+namespace GarmeNia.Definitions.Edifact_D96A_CONPVA {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class S_RFF_5
+    {
+        private C_C506_5 c_C506_5Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C506_5 C_C506_5 {
+            get {
+                return this.c_C506_5Field;
+            }
+            set {
+                this.c_C506_5Field = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

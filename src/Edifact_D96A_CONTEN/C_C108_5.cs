@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace GarmeNia.Definitions.Edifact_D96A_CONTEN
+{
+	[XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[XmlRoot(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[GeneratedCode("Xsd2Code", "3.4.0.27299")]
+	[Serializable, DesignerCategory("code")]
+	public class C_C108_5
+	{
+    [XmlElement(Order=0)]
+		public string D_4440_1 { get; set; }
+
+    [XmlElement(Order=1)]
+		public string D_4440_2 { get; set; }
+
+    [XmlElement(Order=2)]
+		public string D_4440_3 { get; set; }
+
+    [XmlElement(Order=3)]
+		public string D_4440_4 { get; set; }
+
+    [XmlElement(Order=4)]
+		public string D_4440_5 { get; set; }
+	}
+}

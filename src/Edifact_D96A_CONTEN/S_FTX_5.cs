@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace GarmeNia.Definitions.Edifact_D96A_CONTEN
+{
+	[XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[XmlRoot(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[GeneratedCode("Xsd2Code", "3.4.0.27299")]
+	[Serializable, DesignerCategory("code")]
+	public class S_FTX_5
+	{
+    [XmlElement(Order=0)]
+		public EDIFACT_ID_4451 D_4451_1 { get; set; }
+
+    [XmlElement(Order=1)]
+		public EDIFACT_ID_4453 D_4453_2 { get; set; }
+
+    [XmlIgnore]
+		public bool D_4453_2Specified { get; set; }
+
+    [XmlElement(Order=2)]
+		public C_C107_5 C_C107_5 { get; set; }
+
+    [XmlElement(Order=3)]
+		public C_C108_5 C_C108_5 { get; set; }
+
+    [XmlElement(Order=4)]
+		public string D_3453_5 { get; set; }
+	}
+}

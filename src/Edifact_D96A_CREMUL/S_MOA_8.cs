@@ -1,0 +1,27 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_CREMUL
+{
+    [GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_MOA_8 {
+        
+        private C_C516_8 c_C516_8Field;
+
+        [XmlElementAttribute(Order=0)]
+        public C_C516_8 C_C516_8 {
+            get {
+                return this.c_C516_8Field;
+            }
+            set {
+                this.c_C516_8Field = value;
+            }
+        }
+    }
+}

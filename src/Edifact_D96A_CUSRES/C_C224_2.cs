@@ -1,0 +1,97 @@
+namespace GarmeNia.Definitions.Edifact_D96A_CUSRES {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class C_C224_2 {
+        
+        private EDIFACT_ID_8155 d_8155_1Field;
+        
+        private bool d_8155_1FieldSpecified;
+        
+        private EDIFACT_ID_1131 d_1131_2Field;
+        
+        private bool d_1131_2FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_3Field;
+        
+        private bool d_3055_3FieldSpecified;
+        
+        private string d_8154_4Field;
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_8155 D_8155_1 {
+            get {
+                return this.d_8155_1Field;
+            }
+            set {
+                this.d_8155_1Field = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_8155_1Specified {
+            get {
+                return this.d_8155_1FieldSpecified;
+            }
+            set {
+                this.d_8155_1FieldSpecified = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1131 D_1131_2 {
+            get {
+                return this.d_1131_2Field;
+            }
+            set {
+                this.d_1131_2Field = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified {
+            get {
+                return this.d_1131_2FieldSpecified;
+            }
+            set {
+                this.d_1131_2FieldSpecified = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_3055 D_3055_3 {
+            get {
+                return this.d_3055_3Field;
+            }
+            set {
+                this.d_3055_3Field = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified {
+            get {
+                return this.d_3055_3FieldSpecified;
+            }
+            set {
+                this.d_3055_3FieldSpecified = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_8154_4 {
+            get {
+                return this.d_8154_4Field;
+            }
+            set {
+                this.d_8154_4Field = value;
+            }
+        }
+    }
+}

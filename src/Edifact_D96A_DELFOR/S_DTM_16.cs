@@ -1,0 +1,24 @@
+namespace GarmeNia.Definitions.Edifact_D96A_DELFOR {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_DTM_16 {
+        
+        private C_C507_16 c_C507_16Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C507_16 C_C507_16 {
+            get {
+                return this.c_C507_16Field;
+            }
+            set {
+                this.c_C507_16Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace GarmeNia.Definitions.Edifact_D96A_DESADV
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    /// <summary>
+    /// Quantity details
+    /// </summary>
+    [GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C186_2
+    {
+        
+        private EDIFACT_ID_6063 d_6063_1Field;
+        
+        private string d_6060_2Field;
+        
+        private string d_6411_3Field;
+        
+        [XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_6063 D_6063_1
+        {
+            get
+            {
+                return this.d_6063_1Field;
+            }
+            set
+            {
+                this.d_6063_1Field = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=1)]
+        public string D_6060_2
+        {
+            get
+            {
+                return this.d_6060_2Field;
+            }
+            set
+            {
+                this.d_6060_2Field = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=2)]
+        public string D_6411_3
+        {
+            get
+            {
+                return this.d_6411_3Field;
+            }
+            set
+            {
+                this.d_6411_3Field = value;
+            }
+        }
+    }
+}

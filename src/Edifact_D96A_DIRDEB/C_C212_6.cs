@@ -1,0 +1,76 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_DIRDEB
+{	
+	[Serializable]
+	[GeneratedCode("Xsd2Code", "3.4.0.27299")]
+	[DesignerCategory("code")]
+	[XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public class C_C212_6
+	{
+		private string d_7140_1Field;
+		private EDIFACT_ID_7143 d_7143_2Field;
+		private bool d_7143_2FieldSpecified;
+		private EDIFACT_ID_1131 d_1131_3Field;
+		private bool d_1131_3FieldSpecified;
+		private EDIFACT_ID_3055 d_3055_4Field;
+		private bool d_3055_4FieldSpecified;
+
+		[XmlElement(Order = 0)]
+		public string D_7140_1
+		{
+			get { return d_7140_1Field; }
+			set { d_7140_1Field = value; }
+		}
+
+		[XmlElement(Order = 1)]
+		public EDIFACT_ID_7143 D_7143_2
+		{
+			get { return d_7143_2Field; }
+			set { d_7143_2Field = value; }
+		}
+
+		[XmlIgnore]
+		public bool D_7143_2Specified
+		{
+			get { return d_7143_2FieldSpecified; }
+			set { d_7143_2FieldSpecified = value; }
+		}
+
+		[XmlElement(Order = 2)]
+		public EDIFACT_ID_1131 D_1131_3
+		{
+			get { return d_1131_3Field; }
+			set { d_1131_3Field = value; }
+		}
+
+		[XmlIgnore]
+		public bool D_1131_3Specified
+		{
+			get { return d_1131_3FieldSpecified; }
+			set { d_1131_3FieldSpecified = value; }
+		}
+
+		[XmlElement(Order = 3)]
+		public EDIFACT_ID_3055 D_3055_4
+		{
+			get { return d_3055_4Field; }
+			set { d_3055_4Field = value; }
+		}
+
+		[XmlIgnore]
+		public bool D_3055_4Specified
+		{
+			get { return d_3055_4FieldSpecified; }
+			set { d_3055_4FieldSpecified = value; }
+		}
+
+		public C_C212_6()
+		{
+		}
+	}
+}

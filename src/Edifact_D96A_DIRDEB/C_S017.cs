@@ -1,0 +1,72 @@
+namespace GarmeNia.Definitions.Edifact_D96A_DIRDEB
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    public class C_S017
+    {
+        private string d_0121_1Field;
+
+        private string d_0122_2Field;
+
+        private string d_0124_3Field;
+
+        private string d_0051_4Field;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string D_0121_1
+        {
+            get
+            {
+                return d_0121_1Field;
+            }
+            set
+            {
+                d_0121_1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string D_0122_2
+        {
+            get
+            {
+                return d_0122_2Field;
+            }
+            set
+            {
+                d_0122_2Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public string D_0124_3
+        {
+            get
+            {
+                return d_0124_3Field;
+            }
+            set
+            {
+                d_0124_3Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public string D_0051_4
+        {
+            get
+            {
+                return d_0051_4Field;
+            }
+            set
+            {
+                d_0051_4Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace GarmeNia.Definitions.Edifact_D96A_IFCSUM
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class S_CNT_2 {
+        
+        private C_C270_2 c_C270_2Field;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public C_C270_2 C_C270_2 {
+            get {
+                return this.c_C270_2Field;
+            }
+            set {
+                this.c_C270_2Field = value;
+            }
+        }
+    }
+}

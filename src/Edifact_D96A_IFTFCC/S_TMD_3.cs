@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTFCC
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    public class S_TMD_3
+    {
+
+        private C_C219_3 c_C219_3Field;
+
+        private string d_8332_2Field;
+
+        private EDIFACT_ID_8341 d_8341_3Field;
+
+        private bool d_8341_3FieldSpecified;
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public C_C219_3 C_C219_3
+        {
+            get
+            {
+                return this.c_C219_3Field;
+            }
+            set
+            {
+                this.c_C219_3Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public string D_8332_2
+        {
+            get
+            {
+                return this.d_8332_2Field;
+            }
+            set
+            {
+                this.d_8332_2Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public EDIFACT_ID_8341 D_8341_3
+        {
+            get
+            {
+                return this.d_8341_3Field;
+            }
+            set
+            {
+                this.d_8341_3Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_8341_3Specified
+        {
+            get
+            {
+                return this.d_8341_3FieldSpecified;
+            }
+            set
+            {
+                this.d_8341_3FieldSpecified = value;
+            }
+        }
+    }
+}

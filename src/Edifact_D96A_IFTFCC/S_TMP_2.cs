@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTFCC
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    public class S_TMP_2
+    {
+
+        private EDIFACT_ID_6245 d_6245_1Field;
+
+        private C_C239_2 c_C239_2Field;
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public EDIFACT_ID_6245 D_6245_1
+        {
+            get
+            {
+                return this.d_6245_1Field;
+            }
+            set
+            {
+                this.d_6245_1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public C_C239_2 C_C239_2
+        {
+            get
+            {
+                return this.c_C239_2Field;
+            }
+            set
+            {
+                this.c_C239_2Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,95 @@
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMAN {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [XmlRoot(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C212_5 {
+        
+        private string d_7140_1Field;
+        
+        private EDIFACT_ID_7143 d_7143_2Field;
+        
+        private bool d_7143_2FieldSpecified;
+        
+        private EDIFACT_ID_1131 d_1131_3Field;
+        
+        private bool d_1131_3FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_4Field;
+        
+        private bool d_3055_4FieldSpecified;
+        
+        [XmlElementAttribute(Order=0)]
+        public string D_7140_1 {
+            get {
+                return this.d_7140_1Field;
+            }
+            set {
+                this.d_7140_1Field = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_7143 D_7143_2 {
+            get {
+                return this.d_7143_2Field;
+            }
+            set {
+                this.d_7143_2Field = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool D_7143_2Specified {
+            get {
+                return this.d_7143_2FieldSpecified;
+            }
+            set {
+                this.d_7143_2FieldSpecified = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_1131 D_1131_3 {
+            get {
+                return this.d_1131_3Field;
+            }
+            set {
+                this.d_1131_3Field = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool D_1131_3Specified {
+            get {
+                return this.d_1131_3FieldSpecified;
+            }
+            set {
+                this.d_1131_3FieldSpecified = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=3)]
+        public EDIFACT_ID_3055 D_3055_4 {
+            get {
+                return this.d_3055_4Field;
+            }
+            set {
+                this.d_3055_4Field = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool D_3055_4Specified {
+            get {
+                return this.d_3055_4FieldSpecified;
+            }
+            set {
+                this.d_3055_4FieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMAN
+{
+	/// <summary>
+	/// Code: 4405
+	/// </summary>
+	[GeneratedCode("Xsd2Code", "3.4.0.27299"), Serializable, XmlType(Namespace = "www.garmenia.com/edifact"), XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_4405
+	{
+		[XmlEnum("1")]
+		Item1 = 0,
+		
+		[XmlEnum("10")]
+		Item10 = 1,
+		
+		[XmlEnum("11")]
+		Item11 = 2,
+		
+		[XmlEnum("12")]
+		Item12 = 3,
+		
+		[XmlEnum("13")]
+		Item13 = 4,
+		
+		[XmlEnum("14")]
+		Item14 = 5,
+		
+		[XmlEnum("15")]
+		Item15 = 6,
+		
+		[XmlEnum("16")]
+		Item16 = 7,
+		
+		[XmlEnum("17")]
+		Item17 = 8,
+		
+		[XmlEnum("18")]
+		Item18 = 9,
+		
+		[XmlEnum("19")]
+		Item19 = 10,
+		
+		[XmlEnum("2")]
+		Item2 = 11,
+		
+		[XmlEnum("20")]
+		Item20 = 12,
+		
+		[XmlEnum("21")]
+		Item21 = 13,
+		
+		[XmlEnum("3")]
+		Item3 = 14,
+		
+		[XmlEnum("4")]
+		Item4 = 15,
+		
+		[XmlEnum("5")]
+		Item5 = 16,
+		
+		[XmlEnum("6")]
+		Item6 = 17,
+		
+		[XmlEnum("7")]
+		Item7 = 18,
+		
+		[XmlEnum("8")]
+		Item8 = 19,
+		
+		[XmlEnum("9")]
+		Item9 = 20,
+	}
+}

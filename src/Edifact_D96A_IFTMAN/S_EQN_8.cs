@@ -1,0 +1,21 @@
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMAN {
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.4.0.27299")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlRoot(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_EQN_8 {
+        
+        private C_C523_8 c_C523_8Field;
+        
+        [System.Xml.Serialization.XmlElement(Order=0)]
+        public C_C523_8 C_C523_8 {
+            get {
+                return this.c_C523_8Field;
+            }
+            set {
+                this.c_C523_8Field = value;
+            }
+        }
+    }
+}

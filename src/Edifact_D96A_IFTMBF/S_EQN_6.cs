@@ -1,0 +1,36 @@
+#pragma warning disable 1591
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMBF
+{
+    using System;
+    using System.Xml.Serialization;
+    using GarmeNia;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_EQN_6
+    {
+        
+        private C_C523_6 c_C523_6Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C523_6 C_C523_6
+        {
+            get
+            {
+                return this.c_C523_6Field;
+            }
+            set
+            {
+                this.c_C523_6Field = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

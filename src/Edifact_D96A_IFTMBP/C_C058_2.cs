@@ -1,0 +1,58 @@
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMBP
+{
+    /// <summary>
+    /// Name and address
+    /// Conditions: C : D : R
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    public class C_C058_2 {
+        /// <summary>
+        /// Data element - Name and address line [C]
+        /// Model: C - an..35
+        /// Conditions: C : D : R
+        /// Max length: 35
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_3124_1 { get; set; }
+        
+        /// <summary>
+        /// Data element - Name and address line [C]
+        /// Model: C - an..35
+        /// Conditions: C : C : D : R
+        /// Max length: 35
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_3124_2 { get; set; }
+        
+        /// <summary>
+        /// Data element - Name and address line [C]
+        /// Model: C - an..35
+        /// Conditions: C : C : C : D : R
+        /// Max length: 35
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string D_3124_3 { get; set; }
+        
+        /// <summary>
+        /// Data element - Name and address line [C]
+        /// Model: C - an..35
+        /// Conditions: C : C : C : C : D : R
+        /// Max length: 35
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_3124_4 { get; set; }
+        
+        /// <summary>
+        /// Data element - Name and address line [C]
+        /// Model: C - an..35
+        /// Conditions: C : C : C : C : C : D : R
+        /// Max length: 35
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string D_3124_5 { get; set; }
+    }
+}

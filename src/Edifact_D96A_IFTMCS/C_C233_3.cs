@@ -1,0 +1,145 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMCS {
+	[Serializable()]
+	[DesignerCategory("code")]
+	[XmlRoot(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+	public class C_C233_3 {
+	    
+	    private EDIFACT_ID_7273 d_7273_1Field;
+	    
+	    private EDIFACT_ID_1131 d_1131_2Field;
+	    
+	    private bool d_1131_2FieldSpecified;
+	    
+	    private EDIFACT_ID_3055 d_3055_3Field;
+	    
+	    private bool d_3055_3FieldSpecified;
+	    
+	    private EDIFACT_ID_7273 d_7273_4Field;
+	    
+	    private bool d_7273_4FieldSpecified;
+	    
+	    private EDIFACT_ID_1131 d_1131_5Field;
+	    
+	    private bool d_1131_5FieldSpecified;
+	    
+	    private EDIFACT_ID_3055 d_3055_6Field;
+	    
+	    private bool d_3055_6FieldSpecified;
+	    
+	    [XmlElement(Order=0)]
+	    public EDIFACT_ID_7273 D_7273_1 {
+	        get {
+	            return this.d_7273_1Field;
+	        }
+	        set {
+	            this.d_7273_1Field = value;
+	        }
+	    }
+	    
+	    [XmlElement(Order=1)]
+	    public EDIFACT_ID_1131 D_1131_2 {
+	        get {
+	            return this.d_1131_2Field;
+	        }
+	        set {
+	            this.d_1131_2Field = value;
+	        }
+	    }
+	    
+	    [XmlIgnore]
+	    public bool D_1131_2Specified {
+	        get {
+	            return this.d_1131_2FieldSpecified;
+	        }
+	        set {
+	            this.d_1131_2FieldSpecified = value;
+	        }
+	    }
+	    
+	    [XmlElement(Order=2)]
+	    public EDIFACT_ID_3055 D_3055_3 {
+	        get {
+	            return this.d_3055_3Field;
+	        }
+	        set {
+	            this.d_3055_3Field = value;
+	        }
+	    }
+	    
+	    [XmlIgnore]
+	    public bool D_3055_3Specified {
+	        get {
+	            return this.d_3055_3FieldSpecified;
+	        }
+	        set {
+	            this.d_3055_3FieldSpecified = value;
+	        }
+	    }
+	    
+	    [XmlElement(Order=3)]
+	    public EDIFACT_ID_7273 D_7273_4 {
+	        get {
+	            return this.d_7273_4Field;
+	        }
+	        set {
+	            this.d_7273_4Field = value;
+	        }
+	    }
+	    
+	    [XmlIgnore]
+	    public bool D_7273_4Specified {
+	        get {
+	            return this.d_7273_4FieldSpecified;
+	        }
+	        set {
+	            this.d_7273_4FieldSpecified = value;
+	        }
+	    }
+	    
+	    [XmlElement(Order=4)]
+	    public EDIFACT_ID_1131 D_1131_5 {
+	        get {
+	            return this.d_1131_5Field;
+	        }
+	        set {
+	            this.d_1131_5Field = value;
+	        }
+	    }
+	    
+	    [XmlIgnore]
+	    public bool D_1131_5Specified {
+	        get {
+	            return this.d_1131_5FieldSpecified;
+	        }
+	        set {
+	            this.d_1131_5FieldSpecified = value;
+	        }
+	    }
+	    
+	    [XmlElement(Order=5)]
+	    public EDIFACT_ID_3055 D_3055_6 {
+	        get {
+	            return this.d_3055_6Field;
+	        }
+	        set {
+	            this.d_3055_6Field = value;
+	        }
+	    }
+	    
+	    [XmlIgnore]
+	    public bool D_3055_6Specified {
+	        get {
+	            return this.d_3055_6FieldSpecified;
+	        }
+	        set {
+	            this.d_3055_6FieldSpecified = value;
+	        }
+	    }
+	}
+}

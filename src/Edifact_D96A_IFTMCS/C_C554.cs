@@ -1,0 +1,86 @@
+using System;
+using System.Xml.Serialization;
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMCS {
+    
+
+  [System.Serializable()]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+  [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+  public class C_C554
+  {
+    
+    private EDIFACT_ID_5243 d_5243_1Field;
+    
+    private bool d_5243_1FieldSpecified;
+    
+    private EDIFACT_ID_1131 d_1131_2Field;
+    
+    private bool d_1131_2FieldSpecified;
+    
+    private EDIFACT_ID_3055 d_3055_3Field;
+    
+    private bool d_3055_3FieldSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public EDIFACT_ID_5243 D_5243_1 {
+      get {
+        return this.d_5243_1Field;
+      }
+      set {
+        this.d_5243_1Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool D_5243_1Specified {
+      get {
+        return this.d_5243_1FieldSpecified;
+      }
+      set {
+        this.d_5243_1FieldSpecified = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public EDIFACT_ID_1131 D_1131_2 {
+      get {
+        return this.d_1131_2Field;
+      }
+      set {
+        this.d_1131_2Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool D_1131_2Specified {
+      get {
+        return this.d_1131_2FieldSpecified;
+      }
+      set {
+        this.d_1131_2FieldSpecified = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public EDIFACT_ID_3055 D_3055_3 {
+      get {
+        return this.d_3055_3Field;
+      }
+      set {
+        this.d_3055_3Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool D_3055_3Specified {
+      get {
+        return this.d_3055_3FieldSpecified;
+      }
+      set {
+        this.d_3055_3FieldSpecified = value;
+      }
+    }
+  }
+}

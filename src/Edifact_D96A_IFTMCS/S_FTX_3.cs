@@ -1,0 +1,89 @@
+using System;
+using System.Xml.Serialization;
+namespace GarmeNia.Definitions.Edifact_D96A_IFTMCS {
+    
+
+  [System.Serializable()]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+  [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+  public class S_FTX_3
+  {
+    
+    private EDIFACT_ID_4451 d_4451_1Field;
+    
+    private EDIFACT_ID_4453 d_4453_2Field;
+    
+    private bool d_4453_2FieldSpecified;
+    
+    private C_C107_3 c_C107_3Field;
+    
+    private C_C108_3 c_C108_3Field;
+    
+    private string d_3453_5Field;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public EDIFACT_ID_4451 D_4451_1 {
+      get {
+        return this.d_4451_1Field;
+      }
+      set {
+        this.d_4451_1Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public EDIFACT_ID_4453 D_4453_2 {
+      get {
+        return this.d_4453_2Field;
+      }
+      set {
+        this.d_4453_2Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool D_4453_2Specified {
+      get {
+        return this.d_4453_2FieldSpecified;
+      }
+      set {
+        this.d_4453_2FieldSpecified = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public C_C107_3 C_C107_3 {
+      get {
+        return this.c_C107_3Field;
+      }
+      set {
+        this.c_C107_3Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public C_C108_3 C_C108_3 {
+      get {
+        return this.c_C108_3Field;
+      }
+      set {
+        this.c_C108_3Field = value;
+      }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public string D_3453_5
+    {
+      get
+      {
+        return this.d_3453_5Field;
+      }
+      set
+      {
+        this.d_3453_5Field = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System;
+using System.ComponentModel;
+namespace GarmeNia.Definitions.Edifact_D96A_INVOIC
+{
+[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class S_RFF_9 {
+        
+        private C_C506_9 c_C506_9Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C506_9 C_C506_9 {
+            get {
+                return this.c_C506_9Field;
+            }
+            set {
+                this.c_C506_9Field = value;
+            }
+        }
+    }
+    
+}

@@ -1,0 +1,89 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+namespace GarmeNia.Definitions.Edifact_D96A_JAPRES
+{
+    /// <summary>
+    /// FREE TEXT
+    /// </summary>
+    [GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_FTX_7 {
+        
+        private EDIFACT_ID_4451 d_4451_1Field;
+        
+        private EDIFACT_ID_4453 d_4453_2Field;
+        
+        private bool d_4453_2FieldSpecified;
+        
+        private C_C107_7 c_C107_7Field;
+        
+        private C_C108_7 c_C108_7Field;
+        
+        private string d_3453_5Field;
+        
+        [XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_4451 D_4451_1 {
+            get {
+                return this.d_4451_1Field;
+            }
+            set {
+                this.d_4451_1Field = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_4453 D_4453_2 {
+            get {
+                return this.d_4453_2Field;
+            }
+            set {
+                this.d_4453_2Field = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool D_4453_2Specified {
+            get {
+                return this.d_4453_2FieldSpecified;
+            }
+            set {
+                this.d_4453_2FieldSpecified = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=2)]
+        public C_C107_7 C_C107_7 {
+            get {
+                return this.c_C107_7Field;
+            }
+            set {
+                this.c_C107_7Field = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=3)]
+        public C_C108_7 C_C108_7 {
+            get {
+                return this.c_C108_7Field;
+            }
+            set {
+                this.c_C108_7Field = value;
+            }
+        }
+        
+        [XmlElementAttribute(Order=4)]
+        public string D_3453_5 {
+            get {
+                return this.d_3453_5Field;
+            }
+            set {
+                this.d_3453_5Field = value;
+            }
+        }
+    }
+}

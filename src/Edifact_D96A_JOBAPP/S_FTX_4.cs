@@ -1,0 +1,106 @@
+namespace GarmeNia.Definitions.Edifact_D96A_JOBAPP
+{
+	using System;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[DesignerCategoryAttribute("code")]
+	public partial class S_FTX_4
+	{
+		
+		private EDIFACT_ID_4451 d_4451_1Field;
+		
+		private EDIFACT_ID_4453 d_4453_2Field;
+		
+		private bool d_4453_2FieldSpecified;
+		
+		private C_C107_4 c_C107_4Field;
+		
+		private C_C108_4 c_C108_4Field;
+		
+		private string d_3453_5Field;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public EDIFACT_ID_4451 D_4451_1
+		{
+			get
+			{
+				return this.d_4451_1Field;
+			}
+			set
+			{
+				this.d_4451_1Field = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public EDIFACT_ID_4453 D_4453_2
+		{
+			get
+			{
+				return this.d_4453_2Field;
+			}
+			set
+			{
+				this.d_4453_2Field = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool D_4453_2Specified
+		{
+			get
+			{
+				return this.d_4453_2FieldSpecified;
+			}
+			set
+			{
+				this.d_4453_2FieldSpecified = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public C_C107_4 C_C107_4
+		{
+			get
+			{
+				return this.c_C107_4Field;
+			}
+			set
+			{
+				this.c_C107_4Field = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public C_C108_4 C_C108_4
+		{
+			get
+			{
+				return this.c_C108_4Field;
+			}
+			set
+			{
+				this.c_C108_4Field = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=4)]
+		public string D_3453_5
+		{
+			get
+			{
+				return this.d_3453_5Field;
+			}
+			set
+			{
+				this.d_3453_5Field = value;
+			}
+		}
+	}
+}

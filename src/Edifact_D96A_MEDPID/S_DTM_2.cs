@@ -1,0 +1,16 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_MEDPID
+{
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	public class S_DTM_2
+	{
+		[XmlElementAttribute(Order=0)]
+		public C_C507_2 C_C507_2 { get; set; }
+	}
+}

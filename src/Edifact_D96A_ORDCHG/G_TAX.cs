@@ -1,0 +1,574 @@
+using System;
+using System.Xml.Serialization;
+namespace GarmeNia.Definitions.Edifact_D96A_ORDCHG
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public partial class G_TAX
+    {
+        
+        private S_TAX s_TAXField;
+        
+        private S_MOA s_MOAField;
+        
+        private System.Collections.Generic.List<S_LOC_2> s_LOC_2Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public S_TAX S_TAX
+        {
+            get
+            {
+                return this.s_TAXField;
+            }
+            set
+            {
+                this.s_TAXField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public S_MOA S_MOA
+        {
+            get
+            {
+                return this.s_MOAField;
+            }
+            set
+            {
+                this.s_MOAField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("S_LOC_2", Order=2)]
+        public System.Collections.Generic.List<S_LOC_2> S_LOC_2
+        {
+            get
+            {
+                return this.s_LOC_2Field;
+            }
+            set
+            {
+                this.s_LOC_2Field = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public partial class S_TAX
+    {
+        
+        private EDIFACT_ID_5283 d_5283_1Field;
+        
+        private C_C241 c_C241Field;
+        
+        private C_C533 c_C533Field;
+        
+        private string d_5286_4Field;
+        
+        private C_C243 c_C243Field;
+        
+        private EDIFACT_ID_5305 d_5305_6Field;
+        
+        private bool d_5305_6FieldSpecified;
+        
+        private string d_3446_7Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_5283 D_5283_1
+        {
+            get
+            {
+                return this.d_5283_1Field;
+            }
+            set
+            {
+                this.d_5283_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public C_C241 C_C241
+        {
+            get
+            {
+                return this.c_C241Field;
+            }
+            set
+            {
+                this.c_C241Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public C_C533 C_C533
+        {
+            get
+            {
+                return this.c_C533Field;
+            }
+            set
+            {
+                this.c_C533Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_5286_4
+        {
+            get
+            {
+                return this.d_5286_4Field;
+            }
+            set
+            {
+                this.d_5286_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public C_C243 C_C243
+        {
+            get
+            {
+                return this.c_C243Field;
+            }
+            set
+            {
+                this.c_C243Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public EDIFACT_ID_5305 D_5305_6
+        {
+            get
+            {
+                return this.d_5305_6Field;
+            }
+            set
+            {
+                this.d_5305_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_5305_6Specified
+        {
+            get
+            {
+                return this.d_5305_6FieldSpecified;
+            }
+            set
+            {
+                this.d_5305_6FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string D_3446_7
+        {
+            get
+            {
+                return this.d_3446_7Field;
+            }
+            set
+            {
+                this.d_3446_7Field = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public partial class C_C241
+    {
+        
+        private EDIFACT_ID_5153 d_5153_1Field;
+        
+        private bool d_5153_1FieldSpecified;
+        
+        private EDIFACT_ID_1131 d_1131_2Field;
+        
+        private bool d_1131_2FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_3Field;
+        
+        private bool d_3055_3FieldSpecified;
+        
+        private string d_5152_4Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_5153 D_5153_1
+        {
+            get
+            {
+                return this.d_5153_1Field;
+            }
+            set
+            {
+                this.d_5153_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_5153_1Specified
+        {
+            get
+            {
+                return this.d_5153_1FieldSpecified;
+            }
+            set
+            {
+                this.d_5153_1FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1131 D_1131_2
+        {
+            get
+            {
+                return this.d_1131_2Field;
+            }
+            set
+            {
+                this.d_1131_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified
+        {
+            get
+            {
+                return this.d_1131_2FieldSpecified;
+            }
+            set
+            {
+                this.d_1131_2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_3055 D_3055_3
+        {
+            get
+            {
+                return this.d_3055_3Field;
+            }
+            set
+            {
+                this.d_3055_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified
+        {
+            get
+            {
+                return this.d_3055_3FieldSpecified;
+            }
+            set
+            {
+                this.d_3055_3FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_5152_4
+        {
+            get
+            {
+                return this.d_5152_4Field;
+            }
+            set
+            {
+                this.d_5152_4Field = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public partial class C_C533
+    {
+        
+        private string d_5289_1Field;
+        
+        private EDIFACT_ID_1131 d_1131_2Field;
+        
+        private bool d_1131_2FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_3Field;
+        
+        private bool d_3055_3FieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_5289_1
+        {
+            get
+            {
+                return this.d_5289_1Field;
+            }
+            set
+            {
+                this.d_5289_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1131 D_1131_2
+        {
+            get
+            {
+                return this.d_1131_2Field;
+            }
+            set
+            {
+                this.d_1131_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified
+        {
+            get
+            {
+                return this.d_1131_2FieldSpecified;
+            }
+            set
+            {
+                this.d_1131_2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_3055 D_3055_3
+        {
+            get
+            {
+                return this.d_3055_3Field;
+            }
+            set
+            {
+                this.d_3055_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified
+        {
+            get
+            {
+                return this.d_3055_3FieldSpecified;
+            }
+            set
+            {
+                this.d_3055_3FieldSpecified = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public partial class C_C243
+    {
+        
+        private string d_5279_1Field;
+        
+        private EDIFACT_ID_1131 d_1131_2Field;
+        
+        private bool d_1131_2FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_3Field;
+        
+        private bool d_3055_3FieldSpecified;
+        
+        private string d_5278_4Field;
+        
+        private EDIFACT_ID_5273 d_5273_5Field;
+        
+        private bool d_5273_5FieldSpecified;
+        
+        private EDIFACT_ID_1131 d_1131_6Field;
+        
+        private bool d_1131_6FieldSpecified;
+        
+        private EDIFACT_ID_3055 d_3055_7Field;
+        
+        private bool d_3055_7FieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_5279_1
+        {
+            get
+            {
+                return this.d_5279_1Field;
+            }
+            set
+            {
+                this.d_5279_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_1131 D_1131_2
+        {
+            get
+            {
+                return this.d_1131_2Field;
+            }
+            set
+            {
+                this.d_1131_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified
+        {
+            get
+            {
+                return this.d_1131_2FieldSpecified;
+            }
+            set
+            {
+                this.d_1131_2FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_3055 D_3055_3
+        {
+            get
+            {
+                return this.d_3055_3Field;
+            }
+            set
+            {
+                this.d_3055_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified
+        {
+            get
+            {
+                return this.d_3055_3FieldSpecified;
+            }
+            set
+            {
+                this.d_3055_3FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_5278_4
+        {
+            get
+            {
+                return this.d_5278_4Field;
+            }
+            set
+            {
+                this.d_5278_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public EDIFACT_ID_5273 D_5273_5
+        {
+            get
+            {
+                return this.d_5273_5Field;
+            }
+            set
+            {
+                this.d_5273_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_5273_5Specified
+        {
+            get
+            {
+                return this.d_5273_5FieldSpecified;
+            }
+            set
+            {
+                this.d_5273_5FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public EDIFACT_ID_1131 D_1131_6
+        {
+            get
+            {
+                return this.d_1131_6Field;
+            }
+            set
+            {
+                this.d_1131_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_6Specified
+        {
+            get
+            {
+                return this.d_1131_6FieldSpecified;
+            }
+            set
+            {
+                this.d_1131_6FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public EDIFACT_ID_3055 D_3055_7
+        {
+            get
+            {
+                return this.d_3055_7Field;
+            }
+            set
+            {
+                this.d_3055_7Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_7Specified
+        {
+            get
+            {
+                return this.d_3055_7FieldSpecified;
+            }
+            set
+            {
+                this.d_3055_7FieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_ORDERS
+{
+    [Serializable]
+    [GeneratedCode("Xsd2Code", "3.4.0.27299")]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    public class S_ALI_2
+    {
+        private string d_3239_1Field;
+
+        private EDIFACT_ID_9213 d_9213_2Field;
+
+        private bool d_9213_2FieldSpecified;
+
+        private EDIFACT_ID_4183 d_4183_3Field;
+
+        private bool d_4183_3FieldSpecified;
+
+        private EDIFACT_ID_4183 d_4183_4Field;
+
+        private bool d_4183_4FieldSpecified;
+
+        private EDIFACT_ID_4183 d_4183_5Field;
+
+        private bool d_4183_5FieldSpecified;
+
+        private EDIFACT_ID_4183 d_4183_6Field;
+
+        private bool d_4183_6FieldSpecified;
+
+        private EDIFACT_ID_4183 d_4183_7Field;
+
+        private bool d_4183_7FieldSpecified;
+
+        [XmlElement(Order = 0)]
+        public string D_3239_1
+        {
+            get { return this.d_3239_1Field; }
+            set { this.d_3239_1Field = value; }
+        }
+
+        [XmlElement(Order = 1)]
+        public EDIFACT_ID_9213 D_9213_2
+        {
+            get { return this.d_9213_2Field; }
+            set { this.d_9213_2Field = value; }
+        }
+
+        [XmlIgnore]
+        public bool D_9213_2Specified
+        {
+            get { return this.d_9213_2FieldSpecified; }
+            set { this.d_9213_2FieldSpecified = value; }
+        }
+
+        [XmlElement(Order = 2)]
+        public EDIFACT_ID_4183 D_4183_3
+        {
+            get { return this.d_4183_3Field; }
+            set { this.d_4183_3Field = value; }
+        }
+
+        [XmlIgnore]
+        public bool D_4183_3Specified
+        {
+            get { return this.d_4183_3FieldSpecified; }
+            set { this.d_4183_3FieldSpecified = value; }
+        }
+
+        [XmlElement(Order = 3)]
+        public EDIFACT_ID_4183 D_4183_4
+        {
+            get { return this.d_4183_4Field; }
+            set { this.d_4183_4Field = value; }
+        }
+
+        [XmlIgnore]
+        public bool D_4183_4Specified
+        {
+            get { return this.d_4183_4FieldSpecified; }
+            set { this.d_4183_4FieldSpecified = value; }
+        }
+
+        [XmlElement(Order = 4)]
+        public EDIFACT_ID_4183 D_4183_5
+        {
+            get { return this.d_4183_5Field; }
+            set { this.d_4183_5Field = value; }
+        }
+
+        [XmlIgnore]
+        public bool D_4183_5Specified
+        {
+            get { return this.d_4183_5FieldSpecified; }
+            set { this.d_4183_5FieldSpecified = value; }
+        }
+
+        [XmlElement(Order = 5)]
+        public EDIFACT_ID_4183 D_4183_6
+        {
+            get { return this.d_4183_6Field; }
+            set { this.d_4183_6Field = value; }
+        }
+
+        [XmlIgnore]
+        public bool D_4183_6Specified
+        {
+            get { return this.d_4183_6FieldSpecified; }
+            set { this.d_4183_6FieldSpecified = value; }
+        }
+
+        [XmlElement(Order = 6)]
+        public EDIFACT_ID_4183 D_4183_7
+        {
+            get { return this.d_4183_7Field; }
+            set { this.d_4183_7Field = value; }
+        }
+
+        [XmlIgnore]
+        public bool D_4183_7Specified
+        {
+            get { return this.d_4183_7FieldSpecified; }
+            set { this.d_4183_7FieldSpecified = value; }
+        }
+    }
+}

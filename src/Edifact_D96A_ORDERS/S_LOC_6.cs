@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace GarmeNia.Definitions.Edifact_D96A_ORDERS
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_LOC_6 {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_3227 D_3227_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public C_C517_6 C_C517_6 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public C_C519_6 C_C519_6 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public C_C553_6 C_C553_6 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string D_5479_5 { get; set; }
+    }
+}

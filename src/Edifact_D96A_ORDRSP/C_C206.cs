@@ -1,0 +1,97 @@
+namespace GarmeNia.Definitions.Edifact_D96A_ORDRSP
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="www.garmenia.com/edifact", AnonymousType=true)]
+    [XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C206
+    {
+        
+        private string d_7402_1Field;
+        
+        private EDIFACT_ID_7405 d_7405_2Field;
+        
+        private bool d_7405_2FieldSpecified;
+        
+        private EDIFACT_ID_4405 d_4405_3Field;
+        
+        private bool d_4405_3FieldSpecified;
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order=0)]
+        public string D_7402_1
+        {
+            get
+            {
+                return this.d_7402_1Field;
+            }
+            set
+            {
+                this.d_7402_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_7405 D_7405_2
+        {
+            get
+            {
+                return this.d_7405_2Field;
+            }
+            set
+            {
+                this.d_7405_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool D_7405_2Specified
+        {
+            get
+            {
+                return this.d_7405_2FieldSpecified;
+            }
+            set
+            {
+                this.d_7405_2FieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order=2)]
+        public EDIFACT_ID_4405 D_4405_3
+        {
+            get
+            {
+                return this.d_4405_3Field;
+            }
+            set
+            {
+                this.d_4405_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool D_4405_3Specified
+        {
+            get
+            {
+                return this.d_4405_3FieldSpecified;
+            }
+            set
+            {
+                this.d_4405_3FieldSpecified = value;
+            }
+        }
+    }
+}

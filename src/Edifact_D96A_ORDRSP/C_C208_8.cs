@@ -1,0 +1,49 @@
+namespace GarmeNia.Definitions.Edifact_D96A_ORDRSP
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="www.garmenia.com/edifact", AnonymousType=true)]
+    [XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C208_8
+    {
+        
+        private string d_7402_1Field;
+        
+        private string d_7402_2Field;
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order=0)]
+        public string D_7402_1
+        {
+            get
+            {
+                return this.d_7402_1Field;
+            }
+            set
+            {
+                this.d_7402_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [XmlElementAttribute(Order=1)]
+        public string D_7402_2
+        {
+            get
+            {
+                return this.d_7402_2Field;
+            }
+            set
+            {
+                this.d_7402_2Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace GarmeNia.Definitions.Edifact_D96A_ORDRSP
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Reference
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class C_C506_5
+    {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_1153 D_1153_1
+        {
+            get; set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_1154_2
+        {
+            get; set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string D_1156_3
+        {
+            get; set;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_4000_4
+        {
+            get; set;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+namespace GarmeNia.Definitions.Edifact_D96A_PRICAT
+{
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+	[System.SerializableAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class C_C058_3
+	{
+		private string d_3124_1Field;
+		private string d_3124_2Field;
+		private string d_3124_3Field;
+		private string d_3124_4Field;
+		private string d_3124_5Field;
+
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public string D_3124_1
+		{
+			get
+			{
+				return this.d_3124_1Field;
+			}
+			set
+			{
+				this.d_3124_1Field = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public string D_3124_2
+		{
+			get
+			{
+				return this.d_3124_2Field;
+			}
+			set
+			{
+				this.d_3124_2Field = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public string D_3124_3
+		{
+			get
+			{
+				return this.d_3124_3Field;
+			}
+			set
+			{
+				this.d_3124_3Field = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public string D_3124_4
+		{
+			get
+			{
+				return this.d_3124_4Field;
+			}
+			set
+			{
+				this.d_3124_4Field = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute(Order=4)]
+		public string D_3124_5
+		{
+			get
+			{
+				return this.d_3124_5Field;
+			}
+			set
+			{
+				this.d_3124_5Field = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,25 @@
+namespace GarmeNia.Definitions.Edifact_D96A_PRICAT
+{
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+	[System.SerializableAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class S_QTY_4
+	{
+		private C_C186_4 c_C186_4Field;
+
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public C_C186_4 C_C186_4
+		{
+			get
+			{
+				return this.c_C186_4Field;
+			}
+			set
+			{
+				this.c_C186_4Field = value;
+			}
+		}
+	}
+}

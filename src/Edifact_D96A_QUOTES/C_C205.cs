@@ -1,0 +1,62 @@
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QUOTES
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	[System.ComponentModel.DesignerCategory("code")]
+    public class C_C205
+    {
+
+        private string d_8351_1Field;
+
+        private string d_8078_2Field;
+
+        private string d_8092_3Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_8351_1
+        {
+            get
+            {
+                return this.d_8351_1Field;
+            }
+            set
+            {
+                this.d_8351_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_8078_2
+        {
+            get
+            {
+                return this.d_8078_2Field;
+            }
+            set
+            {
+                this.d_8078_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string D_8092_3
+        {
+            get
+            {
+                return this.d_8092_3Field;
+            }
+            set
+            {
+                this.d_8092_3Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QUOTES
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	[System.ComponentModel.DesignerCategory("code")]
+    public class S_QVR
+    {
+
+        private C_C279 c_C279Field;
+
+        private EDIFACT_ID_4221 d_4221_2Field;
+
+        private bool d_4221_2FieldSpecified;
+
+        private C_C960_2 c_C960_2Field;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C279 C_C279
+        {
+            get
+            {
+                return this.c_C279Field;
+            }
+            set
+            {
+                this.c_C279Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public EDIFACT_ID_4221 D_4221_2
+        {
+            get
+            {
+                return this.d_4221_2Field;
+            }
+            set
+            {
+                this.d_4221_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_4221_2Specified
+        {
+            get
+            {
+                return this.d_4221_2FieldSpecified;
+            }
+            set
+            {
+                this.d_4221_2FieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public C_C960_2 C_C960_2
+        {
+            get
+            {
+                return this.c_C960_2Field;
+            }
+            set
+            {
+                this.c_C960_2Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_RETACC {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class C_C517
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public string D_3225_1 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public EDIFACT_ID_1131 D_1131_2 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public EDIFACT_ID_3055 D_3055_3 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public string D_3224_4 { get; set; }
+    }
+}

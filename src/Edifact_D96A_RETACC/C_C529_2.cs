@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_RETACC {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class C_C529_2
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public EDIFACT_ID_7365 D_7365_1 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public EDIFACT_ID_1131 D_1131_2 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_1131_2Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public EDIFACT_ID_3055 D_3055_3 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_3055_3Specified { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        public EDIFACT_ID_7187 D_7187_4 { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_7187_4Specified { get; set; }
+        
+    }
+}

@@ -1,0 +1,34 @@
+namespace GarmeNia.Definitions.Edifact_D96A_SANCRT
+{
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCode("Xsd2Code", "3.4.0.27299")]
+    [System.Serializable()]
+    public class C_C273_2
+    {
+        [System.Xml.Serialization.XmlElement(Order = 0)]
+        public string D_7009_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElement(Order = 1)]
+        public EDIFACT_ID_1131 D_1131_2 { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool D_1131_2Specified { get; set; }
+
+        [System.Xml.Serialization.XmlElement(Order = 2)]
+        public EDIFACT_ID_3055 D_3055_3 { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool D_3055_3Specified { get; set; }
+
+        [System.Xml.Serialization.XmlElement(Order = 3)]
+        public string D_7008_4 { get; set; }
+
+        [System.Xml.Serialization.XmlElement(Order = 4)]
+        public string D_7008_5 { get; set; }
+
+        [System.Xml.Serialization.XmlElement(Order = 5)]
+        public string D_3453_6 { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+namespace GarmeNia.Definitions.Edifact_D96A_SLSFCT {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute("C_C056", Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class C_C056 {
+        
+        private string d_3413_1Field;
+        
+        private string d_3412_2Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_3413_1 {
+            get {
+                return this.d_3413_1Field;
+            }
+            set {
+                this.d_3413_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_3412_2 {
+            get {
+                return this.d_3412_2Field;
+            }
+            set {
+                this.d_3412_2Field = value;
+            }
+        }
+    }
+}

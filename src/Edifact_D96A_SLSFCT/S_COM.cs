@@ -1,0 +1,26 @@
+namespace GarmeNia.Definitions.Edifact_D96A_SLSFCT {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute("S_COM", Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class S_COM {
+        
+        private C_C076 c_C076Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C076 C_C076 {
+            get {
+                return this.c_C076Field;
+            }
+            set {
+                this.c_C076Field = value;
+            }
+        }
+    }
+}

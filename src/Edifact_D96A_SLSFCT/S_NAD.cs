@@ -1,0 +1,130 @@
+namespace GarmeNia.Definitions.Edifact_D96A_SLSFCT {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+    [System.Xml.Serialization.XmlRootAttribute("S_NAD", Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class S_NAD {
+        
+        private EDIFACT_ID_3035 d_3035_1Field;
+        
+        private C_C082 c_C082Field;
+        
+        private C_C058 c_C058Field;
+        
+        private C_C080 c_C080Field;
+        
+        private C_C059 c_C059Field;
+        
+        private string d_3164_6Field;
+        
+        private string d_3229_7Field;
+        
+        private string d_3251_8Field;
+        
+        private string d_3207_9Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public EDIFACT_ID_3035 D_3035_1 {
+            get {
+                return this.d_3035_1Field;
+            }
+            set {
+                this.d_3035_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public C_C082 C_C082 {
+            get {
+                return this.c_C082Field;
+            }
+            set {
+                this.c_C082Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public C_C058 C_C058 {
+            get {
+                return this.c_C058Field;
+            }
+            set {
+                this.c_C058Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public C_C080 C_C080 {
+            get {
+                return this.c_C080Field;
+            }
+            set {
+                this.c_C080Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public C_C059 C_C059 {
+            get {
+                return this.c_C059Field;
+            }
+            set {
+                this.c_C059Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string D_3164_6 {
+            get {
+                return this.d_3164_6Field;
+            }
+            set {
+                this.d_3164_6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string D_3229_7 {
+            get {
+                return this.d_3229_7Field;
+            }
+            set {
+                this.d_3229_7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string D_3251_8 {
+            get {
+                return this.d_3251_8Field;
+            }
+            set {
+                this.d_3251_8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string D_3207_9 {
+            get {
+                return this.d_3207_9Field;
+            }
+            set {
+                this.d_3207_9Field = value;
+            }
+        }
+    }
+}

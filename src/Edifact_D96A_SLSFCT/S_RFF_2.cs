@@ -1,0 +1,27 @@
+// ReSharper disable InconsistentNaming
+namespace GarmeNia.Definitions.Edifact_D96A_SLSFCT
+{
+
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+public class S_RFF_2
+{
+    private C_C506_2 c_C506_2Field;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public C_C506_2 C_C506_2 {
+        get {
+            return this.c_C506_2Field;
+        }
+        set {
+            this.c_C506_2Field = value;
+        }
+    }
+}
+// ReSharper restore InconsistentNaming
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_SUPRES
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299"),
+    System.SerializableAttribute(),
+    System.ComponentModel.DesignerCategoryAttribute("code"),
+    System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/edifact"),
+    System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/edifact", IsNullable=false)]
+    public class S_RFF_6
+    {
+        private C_C506_6 c_C506_6Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C506_6 C_C506_6
+        {
+            get
+            {
+                return this.c_C506_6Field;
+            }
+            set
+            {
+                this.c_C506_6Field = value;
+            }
+        }
+    }
+}

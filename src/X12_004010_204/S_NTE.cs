@@ -1,0 +1,56 @@
+namespace GarmeNia.Definitions.X12_004010_204
+{
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="www.garmenia.com/x12")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+    public class S_NTE
+    {
+
+        private X12_ID_363 d_363_1Field;
+
+        private bool d_363_1FieldSpecified;
+
+        private string d_352_2Field;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public X12_ID_363 D_363_1
+        {
+            get
+            {
+                return this.d_363_1Field;
+            }
+            set
+            {
+                this.d_363_1Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool D_363_1Specified
+        {
+            get
+            {
+                return this.d_363_1FieldSpecified;
+            }
+            set
+            {
+                this.d_363_1FieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_352_2
+        {
+            get
+            {
+                return this.d_352_2Field;
+            }
+            set
+            {
+                this.d_352_2Field = value;
+            }
+        }
+    }
+}

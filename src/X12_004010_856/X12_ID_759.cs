@@ -1,0 +1,13 @@
+using System;
+
+namespace GarmeNia.Definitions.X12_004010_856
+{ 
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.4.0.27299")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_759
+	{
+		RQ = 0,
+	}
+}
