@@ -1,0 +1,31 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_2017
+	{
+		A,
+
+		B,
+
+		C,
+
+		D,
+
+		E,
+
+		F,
+
+		G,
+
+		H,
+
+		Y,
+
+		ZZZ,
+	}
+}

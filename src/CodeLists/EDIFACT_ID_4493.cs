@@ -1,0 +1,33 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_4493
+	{
+		BK,
+
+		CD,
+
+		DA,
+
+		DB,
+
+		DD,
+
+		IS,
+
+		P1,
+
+		P2,
+
+		SC,
+
+		SF,
+
+		SP,
+	}
+}

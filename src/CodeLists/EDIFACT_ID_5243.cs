@@ -1,0 +1,35 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_5243
+	{
+		A,
+
+		B,
+
+		C,
+
+		D,
+
+		E,
+
+		F,
+
+		K,
+
+		M,
+
+		N,
+
+		Q,
+
+		R,
+
+		S,
+	}
+}

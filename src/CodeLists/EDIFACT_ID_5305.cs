@@ -1,0 +1,29 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_5305
+	{
+		A,
+
+		B,
+
+		C,
+
+		E,
+
+		G,
+
+		H,
+
+		O,
+
+		S,
+
+		Z,
+	}
+}

@@ -1,0 +1,218 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_7081
+	{
+		[XmlEnum("1")]
+		Item1,
+
+		[XmlEnum("11")]
+		Item11,
+
+		[XmlEnum("12")]
+		Item12,
+
+		[XmlEnum("13")]
+		Item13,
+
+		[XmlEnum("14")]
+		Item14,
+
+		[XmlEnum("15")]
+		Item15,
+
+		[XmlEnum("17")]
+		Item17,
+
+		[XmlEnum("18")]
+		Item18,
+
+		[XmlEnum("19")]
+		Item19,
+
+		[XmlEnum("2")]
+		Item2,
+
+		[XmlEnum("21")]
+		Item21,
+
+		[XmlEnum("22")]
+		Item22,
+
+		[XmlEnum("23")]
+		Item23,
+
+		[XmlEnum("24")]
+		Item24,
+
+		[XmlEnum("25")]
+		Item25,
+
+		[XmlEnum("26")]
+		Item26,
+
+		[XmlEnum("28")]
+		Item28,
+
+		[XmlEnum("3")]
+		Item3,
+
+		[XmlEnum("30")]
+		Item30,
+
+		[XmlEnum("32")]
+		Item32,
+
+		[XmlEnum("35")]
+		Item35,
+
+		[XmlEnum("38")]
+		Item38,
+
+		[XmlEnum("4")]
+		Item4,
+
+		[XmlEnum("43")]
+		Item43,
+
+		[XmlEnum("5")]
+		Item5,
+
+		[XmlEnum("54")]
+		Item54,
+
+		[XmlEnum("56")]
+		Item56,
+
+		[XmlEnum("58")]
+		Item58,
+
+		[XmlEnum("59")]
+		Item59,
+
+		[XmlEnum("61")]
+		Item61,
+
+		[XmlEnum("62")]
+		Item62,
+
+		[XmlEnum("63")]
+		Item63,
+
+		[XmlEnum("64")]
+		Item64,
+
+		[XmlEnum("65")]
+		Item65,
+
+		[XmlEnum("66")]
+		Item66,
+
+		[XmlEnum("67")]
+		Item67,
+
+		[XmlEnum("68")]
+		Item68,
+
+		[XmlEnum("69")]
+		Item69,
+
+		[XmlEnum("70")]
+		Item70,
+
+		[XmlEnum("71")]
+		Item71,
+
+		[XmlEnum("72")]
+		Item72,
+
+		[XmlEnum("73")]
+		Item73,
+
+		[XmlEnum("74")]
+		Item74,
+
+		[XmlEnum("75")]
+		Item75,
+
+		[XmlEnum("76")]
+		Item76,
+
+		[XmlEnum("77")]
+		Item77,
+
+		[XmlEnum("78")]
+		Item78,
+
+		[XmlEnum("79")]
+		Item79,
+
+		[XmlEnum("8")]
+		Item8,
+
+		[XmlEnum("80")]
+		Item80,
+
+		[XmlEnum("81")]
+		Item81,
+
+		[XmlEnum("82")]
+		Item82,
+
+		[XmlEnum("83")]
+		Item83,
+
+		[XmlEnum("84")]
+		Item84,
+
+		[XmlEnum("85")]
+		Item85,
+
+		[XmlEnum("86")]
+		Item86,
+
+		[XmlEnum("87")]
+		Item87,
+
+		[XmlEnum("88")]
+		Item88,
+
+		[XmlEnum("89")]
+		Item89,
+
+		[XmlEnum("9")]
+		Item9,
+
+		[XmlEnum("90")]
+		Item90,
+
+		[XmlEnum("91")]
+		Item91,
+
+		[XmlEnum("92")]
+		Item92,
+
+		[XmlEnum("93")]
+		Item93,
+
+		[XmlEnum("94")]
+		Item94,
+
+		[XmlEnum("95")]
+		Item95,
+
+		[XmlEnum("96")]
+		Item96,
+
+		[XmlEnum("97")]
+		Item97,
+
+		[XmlEnum("98")]
+		Item98,
+	}
+}

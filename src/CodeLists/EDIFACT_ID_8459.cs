@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_8459
+	{
+		A,
+
+		B,
+
+		S,
+
+		X,
+
+		ZZZ,
+	}
+}

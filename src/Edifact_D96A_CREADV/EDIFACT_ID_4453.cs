@@ -1,0 +1,23 @@
+using System;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_CREADV
+{
+	[XmlType(Namespace = "www.garmenia.com/edifact")]
+	[Serializable]
+	[XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+	public enum EDIFACT_ID_4453
+	{
+		[XmlEnum("1")]
+		Item1,
+
+		[XmlEnum("2")]
+		Item2,
+
+		[XmlEnum("3")]
+		Item3,
+
+		[XmlEnum("4")]
+		Item4,
+	}
+}
