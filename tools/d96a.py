@@ -319,10 +319,16 @@ class Ctx:
         return set(self.classes) | self.reserved | set(self.created)
 
     def new_name(self, base):
-        used = [n for n in self.in_use() if n == base or re.match(re.escape(base) + r'_\d+$', n)]
-        if base not in self.in_use():
+        """the bare name if free, else one above the highest suffix in use; a name whose file the folder
+        already has for other classes (IFTMAN/S_EQN.cs holds S_EQN_11) counts as in use"""
+        taken = lambda n: n in self.in_use() or os.path.exists(os.path.join(SRC, self.folder, n + '.cs'))
+        if not taken(base):
             return base
-        return '%s_%d' % (base, max(suffix_of(n) for n in used) + 1)
+        used = [n for n in self.in_use() if n == base or re.match(re.escape(base) + r'_\d+$', n)]
+        n = max([suffix_of(u) for u in used] + [1]) + 1
+        while taken('%s_%d' % (base, n)):
+            n += 1
+        return '%s_%d' % (base, n)
 
     def members_of(self, cls):
         if cls in self.created:
@@ -558,13 +564,49 @@ def sample(folders):
     return p.returncode == 0
 
 
+def check_groups(folders=None):
+    """the group emitter's shape test (Ctx.group_ok) over every G_/M_ class that segtable.existing places:
+    it must accept each class at its place, down to the segments' and composites' elements"""
+    stats = collections.Counter()
+    for folder in folders or [f for f in d96a_folders() if not f.endswith('ALREZA')]:
+        msg = folder.split('_', 2)[2]
+        ctx = Ctx(folder, dry=True)
+        for cls, verdict, detail in segtable.existing(folder):
+            if cls.endswith('(gap)') or verdict != 'matched':
+                continue
+            if detail.startswith('whole message'):
+                nodes = [segtable.table(msg)]
+            else:
+                nums = re.findall(r'\d+', detail.split('(')[0])
+                nodes = [segtable.group(msg, int(n)) for n in nums]
+            ok = any(ctx.group_ok(cls, n) for n in nodes)
+            stats['accepted' if ok else 'refused'] += 1
+            if not ok:
+                print('%s\t%s\t%s' % (folder, cls, detail))
+    print(dict(stats))
+
+
 if __name__ == '__main__':
     cmd, args = (sys.argv[1], sys.argv[2:]) if len(sys.argv) > 1 else ('check', [])
     if cmd == 'check':
         check()
+        check_groups()
     elif cmd == 'fill':
         ok = [f for f in args if fill(f)[1]]
         print('built:', ' '.join(ok) or '-')
+    elif cmd == 'fillall':
+        # every Edifact_D96A_* folder that still has a Compile Remove line, then one build
+        todo = [f for f in (args or d96a_folders())
+                if '"%s/**"' % f in open(CSPROJ, encoding='utf-8').read()]
+        ok = [f for f in todo if fill(f, do_build=False)[1]]
+        rc, errs = build()
+        bad = collections.defaultdict(list)
+        for e in errs:
+            m = re.search(r'src/(Edifact_D96A_\w+)/', e)
+            bad[m.group(1) if m else '?'].append(e)
+        for f, es in sorted(bad.items()):
+            print(f, len(es), 'errors'); [print('  ' + e) for e in es[:5]]
+        print('build:', rc, 'filled:', ' '.join(ok))
     elif cmd == 'dry':
         for f in args:
             c = Ctx(f, dry=True)
