@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_CREMUL
+{
+    /// <summary>
+    /// Currencies group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_CUX_2
+    {
+        [XmlElement(Order = 0)]
+        public S_CUX_6 S_CUX_6 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public S_DTM_15 S_DTM_15 { get; set; }
+    }
+}

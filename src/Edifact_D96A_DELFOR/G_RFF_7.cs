@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_DELFOR
+{
+    /// <summary>
+    /// Reference group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_RFF_7
+    {
+        [XmlElement(Order = 0)]
+        public S_RFF_7 S_RFF_7 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public S_DTM_20 S_DTM_20 { get; set; }
+    }
+}

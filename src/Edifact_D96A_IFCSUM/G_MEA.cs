@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFCSUM
+{
+    /// <summary>
+    /// Measurements group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_MEA
+    {
+        [XmlElement(Order = 0)]
+        public S_MEA S_MEA { get; set; }
+
+        [XmlElement(Order = 1)]
+        public S_EQN_8 S_EQN_8 { get; set; }
+    }
+}

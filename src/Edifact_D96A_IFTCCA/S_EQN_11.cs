@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTCCA
+{
+    /// <summary>
+    /// Number of units
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class S_EQN_11
+    {
+        [XmlElement(Order = 0)]
+        public C_C523_11 C_C523_11 { get; set; }
+    }
+}

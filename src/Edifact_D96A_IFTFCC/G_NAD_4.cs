@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_IFTFCC
+{
+    /// <summary>
+    /// Name and address group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_NAD_4
+    {
+        [XmlElement(Order = 0)]
+        public S_NAD S_NAD { get; set; }
+
+        [XmlElement(Order = 1)]
+        public S_DTM_14 S_DTM_14 { get; set; }
+    }
+}
