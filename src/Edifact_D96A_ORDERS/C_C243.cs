@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_ORDERS
+{
+    /// <summary>
+    /// Duty/tax/fee detail
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class C_C243
+    {
+        [XmlElement(Order = 0)]
+        public string D_5279_1 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public EDIFACT_ID_1131 D_1131_2 { get; set; }
+
+        [XmlIgnore]
+        public bool D_1131_2Specified { get; set; }
+
+        [XmlElement(Order = 2)]
+        public EDIFACT_ID_3055 D_3055_3 { get; set; }
+
+        [XmlIgnore]
+        public bool D_3055_3Specified { get; set; }
+
+        [XmlElement(Order = 3)]
+        public string D_5278_4 { get; set; }
+
+        [XmlElement(Order = 4)]
+        public EDIFACT_ID_5273 D_5273_5 { get; set; }
+
+        [XmlIgnore]
+        public bool D_5273_5Specified { get; set; }
+
+        [XmlElement(Order = 5)]
+        public EDIFACT_ID_1131 D_1131_6 { get; set; }
+
+        [XmlIgnore]
+        public bool D_1131_6Specified { get; set; }
+
+        [XmlElement(Order = 6)]
+        public EDIFACT_ID_3055 D_3055_7 { get; set; }
+
+        [XmlIgnore]
+        public bool D_3055_7Specified { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QALITY
+{
+    /// <summary>
+    /// Reference group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_RFF_20
+    {
+        [XmlElement(Order = 0)]
+        public S_RFF_20 S_RFF_20 { get; set; }
+
+        [XmlElement("S_DTM_40", Order = 1)]
+        public List<S_DTM_40> S_DTM_40 { get; set; }
+    }
+}

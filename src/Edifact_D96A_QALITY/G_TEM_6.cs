@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QALITY
+{
+    /// <summary>
+    /// Test method group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_TEM_6
+    {
+        [XmlElement(Order = 0)]
+        public S_TEM_5 S_TEM_5 { get; set; }
+
+        [XmlElement("S_MEA_11", Order = 1)]
+        public List<S_MEA_11> S_MEA_11 { get; set; }
+
+        [XmlElement("S_DTM_43", Order = 2)]
+        public List<S_DTM_43> S_DTM_43 { get; set; }
+
+        [XmlElement("G_RFF_22", Order = 3)]
+        public List<G_RFF_22> G_RFF_22 { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QUOTES
+{
+    /// <summary>
+    /// Text literal
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class C_C108
+    {
+        [XmlElement(Order = 0)]
+        public string D_4440_1 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public string D_4440_2 { get; set; }
+
+        [XmlElement(Order = 2)]
+        public string D_4440_3 { get; set; }
+
+        [XmlElement(Order = 3)]
+        public string D_4440_4 { get; set; }
+
+        [XmlElement(Order = 4)]
+        public string D_4440_5 { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QUOTES
+{
+    /// <summary>
+    /// Item number identification
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class C_C212_4
+    {
+        [XmlElement(Order = 0)]
+        public string D_7140_1 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public EDIFACT_ID_7143 D_7143_2 { get; set; }
+
+        [XmlIgnore]
+        public bool D_7143_2Specified { get; set; }
+
+        [XmlElement(Order = 2)]
+        public EDIFACT_ID_1131 D_1131_3 { get; set; }
+
+        [XmlIgnore]
+        public bool D_1131_3Specified { get; set; }
+
+        [XmlElement(Order = 3)]
+        public EDIFACT_ID_3055 D_3055_4 { get; set; }
+
+        [XmlIgnore]
+        public bool D_3055_4Specified { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_QUOTES
+{
+    /// <summary>
+    /// Date/time/period
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class S_DTM_22
+    {
+        [XmlElement(Order = 0)]
+        public C_C507_17 C_C507_17 { get; set; }
+    }
+}

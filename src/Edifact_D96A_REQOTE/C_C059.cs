@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_REQOTE
+{
+    /// <summary>
+    /// Street
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class C_C059
+    {
+        [XmlElement(Order = 0)]
+        public string D_3042_1 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public string D_3042_2 { get; set; }
+
+        [XmlElement(Order = 2)]
+        public string D_3042_3 { get; set; }
+
+        [XmlElement(Order = 3)]
+        public string D_3042_4 { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_REQOTE
+{
+    /// <summary>
+    /// Payment terms basis group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_PAT_2
+    {
+        [XmlElement(Order = 0)]
+        public S_PAT S_PAT { get; set; }
+
+        [XmlElement("S_DTM_32", Order = 1)]
+        public List<S_DTM_32> S_DTM_32 { get; set; }
+
+        [XmlElement(Order = 2)]
+        public S_PCD_4 S_PCD_4 { get; set; }
+
+        [XmlElement(Order = 3)]
+        public S_MOA_13 S_MOA_13 { get; set; }
+    }
+}

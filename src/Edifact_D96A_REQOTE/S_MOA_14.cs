@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_REQOTE
+{
+    /// <summary>
+    /// Monetary amount
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class S_MOA_14
+    {
+        [XmlElement(Order = 0)]
+        public C_C516_14 C_C516_14 { get; set; }
+    }
+}

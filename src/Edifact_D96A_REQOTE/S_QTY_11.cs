@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_REQOTE
+{
+    /// <summary>
+    /// Quantity
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class S_QTY_11
+    {
+        [XmlElement(Order = 0)]
+        public C_C186_12 C_C186_12 { get; set; }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_SUPMAN
+{
+    /// <summary>
+    /// Rate/tariff class
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class C_C203_2
+    {
+        [XmlElement(Order = 0)]
+        public EDIFACT_ID_5243 D_5243_1 { get; set; }
+
+        [XmlElement(Order = 1)]
+        public EDIFACT_ID_1131 D_1131_2 { get; set; }
+
+        [XmlIgnore]
+        public bool D_1131_2Specified { get; set; }
+
+        [XmlElement(Order = 2)]
+        public EDIFACT_ID_3055 D_3055_3 { get; set; }
+
+        [XmlIgnore]
+        public bool D_3055_3Specified { get; set; }
+
+        [XmlElement(Order = 3)]
+        public string D_5242_4 { get; set; }
+
+        [XmlElement(Order = 4)]
+        public string D_5275_5 { get; set; }
+
+        [XmlElement(Order = 5)]
+        public EDIFACT_ID_1131 D_1131_6 { get; set; }
+
+        [XmlIgnore]
+        public bool D_1131_6Specified { get; set; }
+
+        [XmlElement(Order = 6)]
+        public EDIFACT_ID_3055 D_3055_7 { get; set; }
+
+        [XmlIgnore]
+        public bool D_3055_7Specified { get; set; }
+
+        [XmlElement(Order = 7)]
+        public string D_5275_8 { get; set; }
+
+        [XmlElement(Order = 8)]
+        public EDIFACT_ID_1131 D_1131_9 { get; set; }
+
+        [XmlIgnore]
+        public bool D_1131_9Specified { get; set; }
+
+        [XmlElement(Order = 9)]
+        public EDIFACT_ID_3055 D_3055_10 { get; set; }
+
+        [XmlIgnore]
+        public bool D_3055_10Specified { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace GarmeNia.Definitions.Edifact_D96A_SUPRES
+{
+    /// <summary>
+    /// Document/message details group
+    /// </summary>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "www.garmenia.com/edifact")]
+    [XmlRoot(Namespace = "www.garmenia.com/edifact", IsNullable = false)]
+    [DesignerCategory("code")]
+    public class G_DOC
+    {
+        [XmlElement(Order = 0)]
+        public S_DOC S_DOC { get; set; }
+
+        [XmlElement(Order = 1)]
+        public S_LOC S_LOC { get; set; }
+
+        [XmlElement("S_DTM", Order = 2)]
+        public List<S_DTM> S_DTM { get; set; }
+    }
+}
