@@ -126,6 +126,7 @@ static class Program
             var r when r.StartsWith("n") || r == "N0" => "12",
             "R" => "12.5",
             "DT" => max >= 8 ? "20240115" : "240115",
+            _ when e.Name.StartsWith("Date") => "20240115",
             "TM" => "1230",
             var r when r.StartsWith("ID") && File.Exists(codes + m.Groups[1].Value + ".tsv") =>
                 File.ReadLines(codes + m.Groups[1].Value + ".tsv").Skip(1).First().Split('\t')[0],
