@@ -293,6 +293,7 @@ class Plan:
         self.new = {}          # name -> (kind, what, members)
         self.notes = []
         self.reused = []
+        self.blocked = []
         self.outermost = OUTERMOST[folder]
         gap_segs = [r for r in self.gaps if r['missing type'].startswith('S_') and r['missing type'] != 'S_STD_143_1']
         gap_loops = [r for r in self.gaps if r['missing type'].startswith('G_')]
@@ -338,12 +339,24 @@ class Plan:
         return None
 
     # segments
+    def listed_only(self, members, where):
+        """an element whose list the reference and the project lack stays a string (and has no Specified)"""
+        out, drop = [], set()
+        for t, n, l, i in members:
+            if t.startswith('X12_ID_') and codelist(self.ver, t[len('X12_ID_'):])[0] is None:
+                self.notes.append('%s.%s: %s has no code list; typed string' % (where, n, t))
+                t = 'string'
+                drop.add(n + 'Specified')
+            if n not in drop:
+                out.append((t, n, l, i))
+        return out
+
     def segment_members(self, tag):
         have, src = same_version_class(self.ver, 'S_' + tag)
         if have is not None:
             self.notes.append('S_%s: shape of %s' % (tag, src))
             out = []
-            for t, n, l, i in have:
+            for t, n, l, i in self.listed_only(have, 'S_' + tag):
                 if t.startswith('C_'):
                     c = self.composite(base(t)[2:])
                     out.append((c, c, l, i))
@@ -351,7 +364,7 @@ class Plan:
                     out.append((t, n, l, i))
             return out
         out = []
-        for t, n, l, i in segment_shape(self.ver, tag):
+        for t, n, l, i in self.listed_only(segment_shape(self.ver, tag), 'S_' + tag):
             if t.startswith('C_'):
                 c = self.composite(t[2:])
                 out.append((c, c, l, i))
@@ -396,7 +409,7 @@ class Plan:
 
     def segment_members_probe(self, tag):
         have, src = same_version_class(self.ver, 'S_' + tag)
-        src_members = have if have is not None else segment_shape(self.ver, tag)
+        src_members = self.listed_only(have if have is not None else segment_shape(self.ver, tag), 'S_' + tag)
         out = []
         for t, n, l, i in src_members:
             if t.startswith('C_'):
@@ -486,7 +499,10 @@ class Plan:
                 out[e] = ([self.tset], 'transaction set')
                 continue
             codes, src = codelist(self.ver, e[len('X12_ID_'):])
-            out[e] = (codes or [], src or 'NONE')
+            if codes is None:
+                self.blocked.append(e)   # used by a first-commit class; no list anywhere: left open
+                continue
+            out[e] = (codes, src)
         return out
 
     def strings_left(self):
@@ -495,9 +511,12 @@ class Plan:
         for kind, what, m in self.new.values():
             for t, n, l, i in m:
                 el = re.match(r'D_(\d+)_', n)
-                if el and t == 'string' and is_id(el.group(1)):
+                if el and t == 'string' and is_id(el.group(1)) and codelist(self.ver, el.group(1))[0] is None:
                     out.add(el.group(1))
         return sorted(out, key=int)
+
+    def elements_used(self):
+        return {re.match(r'D_(\d+)_', n).group(1) for k, w, m in self.new.values() for t, n, l, i in m if n.startswith('D_')}
 
     def unknown_elements(self):
         """elements of the new classes that elements-004010.tsv lacks (typed string)"""
@@ -514,9 +533,11 @@ class Plan:
         for n, (k, w, m) in self.new.items():
             print('  new %-10s %-8s %-24s %s' % (n, k, w, [(t if t == nm else '%s %s' % (t, nm)) + ('[]' if l else '') for t, nm, l, i in m if not i]))
         print('  reused:', self.reused)
+        print('  BLOCKED (no code list anywhere, used by a first-commit class):', self.blocked)
         for e, (codes, src) in self.enums.items():
             print('  enum %-12s %4d codes from %s' % (e, len(codes), src))
-        print('  ID elements left as string in new classes:', self.strings_left())
+        print('  ID elements left as string in new classes (no list):', self.strings_left())
+        print('  ID elements typed string as the existing classes type them:', sorted(AS_STRING & self.elements_used(), key=int))
         print('  elements not in elements-004010 (string):', self.unknown_elements())
         for n in dict.fromkeys(self.notes):
             print('  note:', n)

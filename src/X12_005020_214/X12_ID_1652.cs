@@ -1,0 +1,26 @@
+namespace GarmeNia.Definitions.X12_005020_214
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "www.garmenia.com/x12")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "www.garmenia.com/x12", IsNullable = false)]
+    public enum X12_ID_1652
+    {
+        AA,
+
+        AB,
+
+        AC,
+
+        ED,
+
+        EP,
+
+        LD,
+
+        LP,
+
+        X9,
+
+        XA,
+    }
+}
