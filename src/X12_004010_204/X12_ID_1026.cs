@@ -1,0 +1,24 @@
+namespace GarmeNia.Definitions.X12_004010_204
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+    public enum X12_ID_1026
+    {
+
+        [System.Xml.Serialization.XmlEnumAttribute("999")]
+        Item999,
+
+        ALU,
+
+        CST,
+
+        FBG,
+
+        NIK,
+
+        SST,
+
+        TTN,
+    }
+}

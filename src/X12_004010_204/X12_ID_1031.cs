@@ -1,0 +1,36 @@
+namespace GarmeNia.Definitions.X12_004010_204
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+    public enum X12_ID_1031
+    {
+
+        [System.Xml.Serialization.XmlEnumAttribute("999")]
+        Item999,
+
+        BUT,
+
+        CER,
+
+        CHL,
+
+        DER,
+
+        HAL,
+
+        HER,
+
+        KYN,
+
+        NAT,
+
+        NIC,
+
+        POL,
+
+        TEF,
+
+        VIT,
+    }
+}

@@ -1,0 +1,64 @@
+namespace GarmeNia.Definitions.X12_004010_204
+{
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+    public enum X12_ID_133
+    {
+
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        Item6,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
+
+        [System.Xml.Serialization.XmlEnumAttribute("8")]
+        Item8,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9")]
+        Item9,
+
+        A,
+
+        B,
+
+        D,
+
+        H,
+
+        I,
+
+        JD,
+
+        JO,
+
+        M,
+
+        O,
+
+        R,
+
+        S,
+
+        V,
+
+        X,
+
+        Z,
+    }
+}
