@@ -1,0 +1,16 @@
+namespace GarmeNia.Definitions.X12_005020_210
+{
+	/// <summary>
+	/// EDI X12 Data Element 1073
+	/// </summary>
+	[System.Serializable]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_1073
+	{
+		N = 0,
+		U = 1,
+		W = 2,
+		Y = 3,
+	}
+}

@@ -1,0 +1,66 @@
+namespace GarmeNia.Definitions.X12_005020_210
+{
+	/// <summary>
+	/// EDI X12 Data Element 591
+	/// </summary>
+	[System.Serializable]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_591
+	{
+		ACH = 0,
+		BKW = 1,
+		BOP = 2,
+		CAS = 3,
+		CCC = 4,
+		CCF = 5,
+		CCH = 6,
+		CDA = 7,
+		CHK = 8,
+		CLH = 9,
+		CPC = 10,
+		CWT = 11,
+		DCC = 12,
+		DCD = 13,
+		DDP = 14,
+		DEB = 15,
+		DLC = 16,
+		DLD = 17,
+		DPC = 18,
+		DPD = 19,
+		DXC = 20,
+		DXD = 21,
+		DYC = 22,
+		DYD = 23,
+		DZC = 24,
+		DZD = 25,
+		EBX = 26,
+		EXC = 27,
+		FEW = 28,
+		FWT = 29,
+		NON = 30,
+		PAC = 31,
+		PBD = 32,
+		PDC = 33,
+		PDD = 34,
+		PDE = 35,
+		PRO = 36,
+		REV = 37,
+		SCC = 38,
+		SCD = 39,
+		SDC = 40,
+		SDD = 41,
+		SPC = 42,
+		SPD = 43,
+		SWT = 44,
+		SXC = 45,
+		SXD = 46,
+		SYC = 47,
+		SZC = 48,
+		SZD = 49,
+		TRA = 50,
+		VIS = 51,
+		X12 = 52,
+		ZZZ = 53,
+	}
+}

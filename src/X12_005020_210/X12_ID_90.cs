@@ -1,0 +1,16 @@
+namespace GarmeNia.Definitions.X12_005020_210
+{
+	/// <summary>
+	/// EDI X12 Data Element 90
+	/// </summary>
+	[System.Serializable]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_90
+	{
+		C = 0,
+		E = 1,
+		N = 2,
+		X = 3,
+	}
+}
