@@ -1,0 +1,58 @@
+namespace GarmeNia.Definitions.X12_005020_204
+{
+	[global::System.SerializableAttribute()]
+	[global::System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[global::System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_335
+	{
+		CAF,
+
+		CFR,
+
+		CIF,
+
+		CIP,
+
+		CPT,
+
+		DAF,
+
+		DDP,
+
+		DDU,
+
+		DEQ,
+
+		DES,
+
+		DOM,
+
+		DUP,
+
+		EXQ,
+
+		EXS,
+
+		EXW,
+
+		FAS,
+
+		FCA,
+
+		FCI,
+
+		FCP,
+
+		FOB,
+
+		FOR,
+
+		FOT,
+
+		NPF,
+
+		PPF,
+
+		ZZZ,
+	}
+}

@@ -1,0 +1,88 @@
+namespace GarmeNia.Definitions.X12_005020_204
+{
+	[global::System.SerializableAttribute()]
+	[global::System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[global::System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_365
+	{
+		AA,
+
+		AB,
+
+		AC,
+
+		AD,
+
+		AP,
+
+		AS,
+
+		AU,
+
+		BN,
+
+		BT,
+
+		CA,
+
+		CP,
+
+		DN,
+
+		ED,
+
+		EM,
+
+		EX,
+
+		FT,
+
+		FU,
+
+		FX,
+
+		HF,
+
+		HP,
+
+		IT,
+
+		MN,
+
+		NP,
+
+		OF,
+
+		OT,
+
+		PA,
+
+		PC,
+
+		PP,
+
+		PS,
+
+		SP,
+
+		TE,
+
+		TL,
+
+		TM,
+
+		TN,
+
+		TX,
+
+		UR,
+
+		VM,
+
+		WC,
+
+		WF,
+
+		WP,
+	}
+}

@@ -1,0 +1,26 @@
+namespace GarmeNia.Definitions.X12_005020_204
+{
+	[global::System.SerializableAttribute()]
+	[global::System.Xml.Serialization.XmlTypeAttribute(Namespace="www.garmenia.com/x12")]
+	[global::System.Xml.Serialization.XmlRootAttribute(Namespace="www.garmenia.com/x12", IsNullable=false)]
+	public enum X12_ID_595
+	{
+		[global::System.Xml.Serialization.XmlEnumAttribute("1")]
+		Item1,
+
+		[global::System.Xml.Serialization.XmlEnumAttribute("2")]
+		Item2,
+
+		[global::System.Xml.Serialization.XmlEnumAttribute("3")]
+		Item3,
+
+		[global::System.Xml.Serialization.XmlEnumAttribute("4")]
+		Item4,
+
+		[global::System.Xml.Serialization.XmlEnumAttribute("5")]
+		Item5,
+
+		[global::System.Xml.Serialization.XmlEnumAttribute("6")]
+		Item6,
+	}
+}
