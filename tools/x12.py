@@ -4,7 +4,7 @@ python3 tools/x12.py check          re-derive the existing X12 enums, segments a
 python3 tools/x12.py plan           print what the gaps of the six folders need
 python3 tools/x12.py write <Folder> write the files of one folder
 """
-import os, re, sys, csv, glob
+import os, re, sys, csv
 sys.path.insert(0, os.path.dirname(__file__))
 import existing
 
@@ -61,12 +61,22 @@ def version_of(folder):
     return m.group(1) if m else None
 
 
+def first_commit_files():
+    import subprocess
+    root = subprocess.run(['git', 'rev-list', '--max-parents=0', 'HEAD'], capture_output=True, text=True, cwd=HERE).stdout.split()[0]
+    out = subprocess.run(['git', 'ls-tree', '-r', '--name-only', root, 'src'], capture_output=True, text=True, cwd=os.path.join(HERE, '..')).stdout
+    return {os.path.normpath(os.path.join(HERE, '..', p)) for p in out.split()}
+
+
+FIRST = first_commit_files()
+
+
 def project_enums():
     """{version: {enum name: (codes, folder)}}; first folder wins, conflicts printed by check"""
     out, conflicts = {}, []
     for folder, f, name, codes in existing.enums():
         ver = version_of(folder)
-        if not ver or name == 'S_STD_143_1':
+        if not ver or name == 'S_STD_143_1' or os.path.normpath(f) not in FIRST:
             continue
         d = out.setdefault(ver, {})
         if name in d and d[name][0] != codes:
@@ -284,9 +294,10 @@ def composite_class(cid):
 
 
 class Plan:
+    """what the gaps of a folder need, planned against the first commit's classes"""
     def __init__(self, folder):
         self.folder, self.ver, self.tset = folder, version_of(folder), folder.split('_')[2]
-        self.existing = {c: m for c, (m, f) in existing.classes(folder).items()}
+        self.existing = {c: m for c, (m, f) in existing.classes(folder).items() if os.path.normpath(f) in FIRST}
         self.referenced = {t for m in self.existing.values() for t, n, l, i in m}
         self.gaps = gaps(folder)
         self.reserved = {r['missing type'] for r in self.gaps}
@@ -397,11 +408,7 @@ class Plan:
 
     def segment(self, tag):
         """an unreferenced existing class of exactly the shape, else a new one"""
-        probe = '__probe__'
-        self.new[probe] = ('segment', tag, None)
-        # shape without making composites: compare on element layout
-        members = self.segment_members_probe(tag)
-        del self.new[probe]
+        members = self.segment_members_probe(tag)   # the shape, without making composites
         c = self.reuse('S_' + tag, members)
         if c:
             return c
@@ -487,7 +494,7 @@ class Plan:
 
     # enums
     def plan_enums(self):
-        have = {name for f, fl, name, codes in existing.enums() if f == self.folder}
+        have = {name for f, fl, name, codes in existing.enums() if f == self.folder and os.path.normpath(fl) in FIRST}
         used = set()
         for m in list(self.existing.values()) + [v[2] for v in self.new.values()]:
             for t, n, l, i in m:
