@@ -18,7 +18,7 @@ namespace GarmeNia.Definitions.X12_004010_204
 
         private string d_67_4Field;
 
-        private X12_ID_706 d_706_5Field;
+        private string d_706_5Field;
 
         private bool d_706_5FieldSpecified;
 
@@ -92,7 +92,7 @@ namespace GarmeNia.Definitions.X12_004010_204
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public X12_ID_706 D_706_5
+        public string D_706_5
         {
             get
             {

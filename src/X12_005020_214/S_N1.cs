@@ -12,7 +12,7 @@ namespace GarmeNia.Definitions.X12_005020_214
         private X12_ID_66 d_66_3Field;
         private bool d_66_3FieldSpecified;
         private string d_67_4Field;
-        private X12_ID_706 d_706_5Field;
+        private string d_706_5Field;
         private bool d_706_5FieldSpecified;
         private X12_ID_98 d_98_6Field;
         private bool d_98_6FieldSpecified;
@@ -53,7 +53,7 @@ namespace GarmeNia.Definitions.X12_005020_214
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
-        public X12_ID_706 D_706_5
+        public string D_706_5
         {
             get { return this.d_706_5Field; }
             set { this.d_706_5Field = value; }
