@@ -551,18 +551,26 @@ def outermost(folder):
     return Ctx(folder, dry=True).outer
 
 
-def sample(folders):
-    """writes tests/data/<Folder>.xml for each folder (its outermost type) with tools/D96aSample"""
-    data = os.path.join(ROOT, 'tests', 'data')
-    os.makedirs(data, exist_ok=True)
-    args = ['%s:%s' % (f, outermost(f)) for f in folders]
-    p = subprocess.run(['dotnet', 'run', '--project', os.path.join(HERE, 'D96aSample'), '--', data] + args,
-                       cwd=ROOT, capture_output=True, text=True)
-    print(p.stdout.strip()[-3000:])
-    if p.returncode:
-        print(p.stderr[-3000:])
-    return p.returncode == 0
+# where tools/SampleXml's pick (the biggest sample) has no repeat but another outermost type has one
+SAMPLE_TYPE = {'Edifact_D96A_DESADV': 'G_QVR', 'Edifact_D96A_CUSREP': 'G_LOC', 'Edifact_D96A_MOVINS': 'G_EQD'}
 
+
+def sample(folders):
+    """writes tests/data/<Folder>.xml for each folder with tools/SampleXml (from main)"""
+    data = os.path.join(ROOT, 'tests', 'data')
+    proj = os.path.join(HERE, 'SampleXml')
+    subprocess.run(['dotnet', 'build', proj], cwd=ROOT, capture_output=True, check=True)
+    ok = True
+    for f in folders:
+        p = subprocess.run(['dotnet', 'run', '--no-build', '--project', proj, '--', f]
+                           + ([SAMPLE_TYPE[f]] if f in SAMPLE_TYPE else []), cwd=ROOT, capture_output=True, text=True)
+        print(f, p.stderr.strip().splitlines()[-1:] if p.stderr else '')
+        if p.returncode:
+            ok = False
+            continue
+        with open(os.path.join(data, f + '.xml'), 'w', encoding='utf-8', newline='\n') as out:
+            out.write(p.stdout)
+    return ok
 
 def check_groups(folders=None):
     """the group emitter's shape test (Ctx.group_ok) over every G_/M_ class that segtable.existing places:
