@@ -1,6 +1,5 @@
-// The code-list rules that the comments of five files of folders not built yet state. Rename this file to
-// PendingRuleTests.cs once Edifact_D96A_PAYEXT, Edifact_D96A_IFTMAN, X12_005020_204, Edifact_D96A_DOCAMA and
-// Edifact_D96A_RECADV build (or move each row or test into a compiled file as its folder lands).
+// The code-list rules that the comments of five files state, in Edifact_D96A_PAYEXT, Edifact_D96A_IFTMAN,
+// X12_005020_204, Edifact_D96A_DOCAMA and Edifact_D96A_RECADV (kept out of the build until those folders built).
 using System;
 using Xunit;
 using Docama = GarmeNia.Definitions.Edifact_D96A_DOCAMA;
